@@ -1,0 +1,6 @@
+namespace ZENVELIX.EmployeeSvc.Employees;
+
+public class EmployeeIdsDto
+{
+    public List<Guid> EmployeeIds { get; set; } = null!;
+}

@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace ZENVELIX.EmployeeSvc.Employees.AdditionalWorks;
+
+public class AdditionalWorkCreatingDto
+{
+    [Required]
+    public WorkScheduleCreatingDto WorkSchedule { get; set; }
+    [Required]
+    public string IdcardNumber { get; set; }
+    public DateTime ProbationStartDate { get; set; }
+    public DateTime ProbationEndDate { get; set; }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace ZENVELIX.EmployeeSvc.Employees.Dashboards;
+
+public class EmployeeDemographicProjectionCacheDto
+{
+    public ICollection<EmployeeDemographicProjectionDto> EmployeeDemographicList { get; set; }
+}

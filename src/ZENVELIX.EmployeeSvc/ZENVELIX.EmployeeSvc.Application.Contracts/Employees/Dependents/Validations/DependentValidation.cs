@@ -1,0 +1,7 @@
+using FluentValidation;
+
+namespace ZENVELIX.EmployeeSvc.Employees.Dependents.Validations;
+
+public class DependentValidation : AbstractValidator<DependentDto>
+{
+}
