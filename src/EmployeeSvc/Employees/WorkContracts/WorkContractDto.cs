@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.WorkContracts;
+
+public class WorkContractDto
+{
+}

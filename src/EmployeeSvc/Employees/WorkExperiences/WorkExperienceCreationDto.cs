@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.WorkExperiences;
+
+public class WorkExperienceCreationDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.WorkInformations;
+
+public class WorkInformationDto
+{
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.Common.Enums.Shared;
+
+public enum GenderEnum
+{
+    Null,
+    Male,
+    Female
+}

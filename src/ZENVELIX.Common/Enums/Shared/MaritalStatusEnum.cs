@@ -1,0 +1,7 @@
+namespace ZENVELIX.Common.Enums.Shared;
+
+public enum MaritalStatusEnum
+{
+    Null,
+    Single
+}

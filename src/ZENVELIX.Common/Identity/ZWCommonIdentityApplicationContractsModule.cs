@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace ZENVELIX.Common.Identity;
+
+public class ZWCommonIdentityApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Dependents.Enums;
+
+public enum DependentStatus
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace ZENVELIX.EmployeeSvc;
+
+public class EmployeeSvcDomainSharedModule : AbpModule
+{
+}

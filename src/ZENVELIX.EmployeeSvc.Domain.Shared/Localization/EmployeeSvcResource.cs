@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Localization;
+
+public class EmployeeSvcResource
+{
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.EmployeeSvc.Salaries;
+
+public class Bonus
+{
+    public DateTime DateOfBonus { get; set; }
+    public decimal Amount { get; set; }
+    public string Description { get; set; } = null!;
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.AdditionalWorks;
+
+public class WorkSchedule
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.EmergencyContacts;
+
+public class EmergencyContactDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.IdentificationDocuments;
+
+public class IdentificationDocumentCreationDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.NoticePeriods;
+
+public class NoticePeriodDto
+{
+}

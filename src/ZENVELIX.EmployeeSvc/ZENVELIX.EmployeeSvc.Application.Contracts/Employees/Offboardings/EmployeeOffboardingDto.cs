@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.Offboardings;
+
+public class EmployeeOffboardingDto
+{
+}

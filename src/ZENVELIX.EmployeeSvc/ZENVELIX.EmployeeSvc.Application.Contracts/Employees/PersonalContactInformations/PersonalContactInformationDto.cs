@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.PersonalContactInformations;
+
+public class PersonalContactInformationDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.Separations;
+
+public class SeparationDto
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.SocialProfiles;
+
+public class SocialDetailDto
+{
+}

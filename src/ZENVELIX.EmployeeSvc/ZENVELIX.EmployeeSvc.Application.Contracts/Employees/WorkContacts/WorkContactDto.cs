@@ -1,0 +1,5 @@
+namespace ZENVELIX.EmployeeSvc.Employees.WorkContacts;
+
+public class WorkContactDto
+{
+}

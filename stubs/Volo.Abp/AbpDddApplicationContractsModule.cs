@@ -1,0 +1,9 @@
+// Stand-in for the ABP framework (Volo.Abp), which NuGet here does not serve: only what this library uses.
+
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Application;
+
+public class AbpDddApplicationContractsModule : AbpModule
+{
+}

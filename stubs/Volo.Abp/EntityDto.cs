@@ -1,0 +1,8 @@
+// Stand-in for the ABP framework (Volo.Abp), which NuGet here does not serve: only what this library uses.
+
+namespace Volo.Abp.Application.Dtos;
+
+public abstract class EntityDto<TKey>
+{
+    public TKey Id { get; set; } = default!;
+}
