@@ -63,7 +63,7 @@ public class CreateEmployeeDtoValidatorTests
     }
 
     [Fact]
-    public void Employee_code_length_and_missing_work_information_fail()
+    public void Employee_code_length_and_missing_work_information_or_phone_fail()
     {
         var dto = ValidEmployee();
         dto.EmployeeCode = "AB";
@@ -72,5 +72,8 @@ public class CreateEmployeeDtoValidatorTests
 
         dto.EmployeeCode = "ABCDEFGHIJK";
         Assert.Contains("EmployeeCode", FailingProperties(dto));
+
+        dto.PhoneNumber = null!;
+        Assert.Contains("PhoneNumber", FailingProperties(dto));
     }
 }

@@ -53,11 +53,15 @@ public class CreateEmployeeDtoValidator : AbstractValidator<CreateEmployeeDto>
         RuleFor(x => x.Email)
                 .EmailAddress(FluentValidation.Validators.EmailValidationMode.AspNetCoreCompatible);
 
+        RuleFor(x => x.PhoneNumber)
+                .NotNull();
         RuleFor(x => x.PhoneNumber.CountryCode)
                 .Matches(@"^\+\d{1,3}$")
-                .MaximumLength(4);
+                .MaximumLength(4)
+                .When(x => x.PhoneNumber != null);
         RuleFor(x => x.PhoneNumber.Number)
-                .Matches(@"^\d{8,12}$");
+                .Matches(@"^\d{8,12}$")
+                .When(x => x.PhoneNumber != null);
 
         RuleFor(x => x.DateOfBirth)
                 .NotEqual(DateTime.MinValue)
